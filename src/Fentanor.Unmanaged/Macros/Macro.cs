@@ -1,0 +1,6 @@
+namespace Fentanor.Unmanaged.Macros
+{
+    public class Macro
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Fentanor.Unmanaged
+{
+    public enum MouseButton
+    {
+        None,
+        LeftMouse,
+        RightMouse,
+        MiddleMouse
+    }
+}

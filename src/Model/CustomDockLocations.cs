@@ -1,0 +1,11 @@
+namespace RadialMenu.Model
+{
+    public enum CustomDockLocations
+    {
+        None,
+        Left,
+        Top,
+        Right,
+        Bottom
+    }
+}

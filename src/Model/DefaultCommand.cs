@@ -1,0 +1,6 @@
+namespace RadialMenu.Model
+{
+    public class DefaultCommand : Command
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace RadialMenu.Model
+{
+    public enum DragHandleAlignment
+    {
+        TopLeft,
+        TopRight,
+        BottomLeft,
+        BottomRight
+    }
+}

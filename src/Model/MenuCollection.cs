@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace RadialMenu.Model
+{
+    public class MenuCollection : List<Menu>
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace RadialMenu.Model
+{
+    public enum MouseActivationType
+    {
+        Normal
+    }
+}

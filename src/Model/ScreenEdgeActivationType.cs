@@ -1,0 +1,11 @@
+namespace RadialMenu.Model
+{
+    public enum ScreenEdgeActivationType
+    {
+        None,
+        Left,
+        Top,
+        Right,
+        Bottom
+    }
+}

@@ -1,0 +1,13 @@
+namespace RadialMenu.Model
+{
+    public enum ShortcutType
+    {
+        New,
+        Save,
+        Cut,
+        Copy,
+        Paste,
+        Undo,
+        Redo
+    }
+}

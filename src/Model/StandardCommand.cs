@@ -1,0 +1,7 @@
+namespace RadialMenu.Model
+{
+    public class StandardCommand : Command
+    {
+        public ShortcutType ShortcutType { get; set; }
+    }
+}
