@@ -46,7 +46,7 @@ namespace SettingsExample
                 }
                 catch (Exception e)
                 {
-                    Console.Error.WriteLine("Cannot read the value of " + name + ": " + e.Message);
+                    Console.Error.WriteLine("Cannot read the value of " + name + ": " + e.Message.Split('\n')[0]);
                     return 1;
                 }
             }
